@@ -1,0 +1,23 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+
+public partial class CEO : System.Web.UI.Page
+{
+    protected void Page_Load(object sender, EventArgs e)
+    {
+
+    }
+    /// <summary>
+    /// Passes the typed text to websearch.aspx as sval; Redirect ends this request.
+    /// </summary>
+    protected void btnSear_Click(object sender, ImageClickEventArgs e)
+    {
+        string sval = txtSearch.Text;
+        Response.Redirect("websearch.aspx?sval=" + sval + "");
+    }
+}

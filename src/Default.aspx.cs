@@ -1,0 +1,32 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
+
+public partial class _Default : System.Web.UI.Page
+{
+    protected void Page_Load(object sender, EventArgs e)
+    {
+
+    }
+    /// <summary>
+    /// Sends the search text to websearch.aspx as sval, URL-encoded so reserved characters stay
+    /// inside the value; an empty box still redirects.
+    /// </summary>
+    protected void btnSear_Click(object sender, ImageClickEventArgs e)
+    {
+        string str= txtSearch.Text;
+        Response.Redirect("websearch.aspx?sval=" + Server.UrlEncode(str) + "");
+    }
+    /// <summary>
+    /// Empty handler; searching happens only through the image button click.
+    /// </summary>
+    protected void txtSearch_TextChanged(object sender, EventArgs e)
+    {
+
+    }
+}
