@@ -18,6 +18,6 @@ public partial class CEO : System.Web.UI.Page
     protected void btnSear_Click(object sender, ImageClickEventArgs e)
     {
         string sval = txtSearch.Text;
-        Response.Redirect("websearch.aspx?sval=" + sval + "");
+        Response.Redirect("websearch.aspx?sval=" + Server.UrlEncode(sval) + "");
     }
 }

@@ -11,11 +11,15 @@ using System.Net;
 public partial class Register : System.Web.UI.Page
 {
     /// <summary>
-    /// Runs on every request, postbacks included, so any job, exp, qual or skill value in the
-    /// request is reapplied over what the user picked before the click handler reads it.
+    /// On the first request only, applies the job, exp, qual and skill values that the job list
+    /// sends; postbacks keep what the user picked, so the click handler reads the user's choices.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (IsPostBack)
+        {
+            return;
+        }
         string jobType = Request.Params.Get("job");
 
         if (jobType != null)
@@ -85,11 +89,11 @@ public partial class Register : System.Web.UI.Page
                 UserMail.Attachments.Add(new Attachment(txtUpload.PostedFile.InputStream, txtUpload.FileName));
             }
             UserMail.IsBodyHtml = true;
-            SmtpClient smtpClient = new SmtpClient("smtp.net4india.com");
+            SmtpClient smtpClient = new SmtpClient();
             smtpClient.EnableSsl = false;
-            // Setting UseDefaultCredentials clears Credentials, so the explicit credentials have
-            // to be assigned after it to take effect.
-            smtpClient.UseDefaultCredentials = true;
+            // Default credentials stay off (Mono supports none); setting UseDefaultCredentials clears
+            // Credentials, so the explicit credentials have to be assigned after it to take effect.
+            smtpClient.UseDefaultCredentials = false;
             smtpClient.Credentials = SMTPUserInfo;
 
             smtpClient.Send(UserMail);

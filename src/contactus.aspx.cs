@@ -27,7 +27,7 @@ public partial class contactus : System.Web.UI.Page
     protected void btnSear_Click(object sender, ImageClickEventArgs e)
     {
         string sval = txtSearch.Text;
-        Response.Redirect("websearch.aspx?sval=" + sval + "");
+        Response.Redirect("websearch.aspx?sval=" + Server.UrlEncode(sval) + "");
     }
     /// <summary>
     /// The image-button overload; it builds and sends the contact e-mail.
@@ -51,9 +51,9 @@ public partial class contactus : System.Web.UI.Page
 
             msg.Body = Name + Email + Company + Contact + Comments;
             msg.IsBodyHtml = true;
-            SmtpClient smtpClient = new SmtpClient("smtp.net4india.com");
+            SmtpClient smtpClient = new SmtpClient();
             smtpClient.EnableSsl = false;
-            smtpClient.UseDefaultCredentials = true;
+            smtpClient.UseDefaultCredentials = false;
             smtpClient.Credentials = loginInfo;
             smtpClient.Send(msg);
 

@@ -34,10 +34,10 @@ public partial class trial : System.Web.UI.Page
 
             msg.Body = Name + Email + Contact + BestTime;
             msg.IsBodyHtml = true;
-            SmtpClient smtpClient = new SmtpClient("smtp.net4india.com");
+            SmtpClient smtpClient = new SmtpClient();
             smtpClient.Port = 25;
             smtpClient.EnableSsl = false;
-            smtpClient.UseDefaultCredentials = true;
+            smtpClient.UseDefaultCredentials = false;
             smtpClient.Credentials = loginInfo;
             smtpClient.Send(msg);
 
@@ -59,6 +59,6 @@ public partial class trial : System.Web.UI.Page
     protected void btnSear_Click(object sender, ImageClickEventArgs e)
     {
         string sval = txtSearch.Text;
-        Response.Redirect("websearch.aspx?sval=" + sval + "");
+        Response.Redirect("websearch.aspx?sval=" + Server.UrlEncode(sval) + "");
     }
 }
