@@ -10,11 +10,12 @@ public partial class websearch : System.Web.UI.Page
     /// <summary>
     /// Lists a link to each .aspx page of the site whose visible text (tags and directives
     /// stripped) holds sval, ignoring case, under the page's title; an empty sval matches nothing.
+    /// Searched on the first request only: a postback keeps the list and is a new search's redirect.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
         string sval = Request.QueryString["sval"];
-        if (!String.IsNullOrEmpty(sval))
+        if (!IsPostBack && !String.IsNullOrEmpty(sval))
         {
             foreach (string file in Directory.GetFiles(Server.MapPath("~/"), "*.aspx"))
             {
