@@ -24,8 +24,8 @@ public partial class Register : System.Web.UI.Page
 
         if (jobType != null)
         {
-            // SelectedValue must match an item in the list; a value with no matching item makes
-            // the assignment throw and the page fails to load.
+            // A value with no matching item selects nothing; on the first request, with no
+            // posted state loaded, the assignment does not throw.
             txtPosition.SelectedValue = jobType.Trim();
             txtPosition.Enabled = true;
         }
@@ -90,7 +90,7 @@ public partial class Register : System.Web.UI.Page
             }
             UserMail.IsBodyHtml = true;
             SmtpClient smtpClient = new SmtpClient();
-            smtpClient.EnableSsl = false;
+            smtpClient.EnableSsl = true;
             // Default credentials stay off (Mono supports none); setting UseDefaultCredentials clears
             // Credentials, so the explicit credentials have to be assigned after it to take effect.
             smtpClient.UseDefaultCredentials = false;

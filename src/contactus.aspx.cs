@@ -52,7 +52,7 @@ public partial class contactus : System.Web.UI.Page
             msg.Body = Name + Email + Company + Contact + Comments;
             msg.IsBodyHtml = true;
             SmtpClient smtpClient = new SmtpClient();
-            smtpClient.EnableSsl = false;
+            smtpClient.EnableSsl = true;
             smtpClient.UseDefaultCredentials = false;
             smtpClient.Credentials = loginInfo;
             smtpClient.Send(msg);

@@ -36,7 +36,7 @@ public partial class trial : System.Web.UI.Page
             msg.IsBodyHtml = true;
             SmtpClient smtpClient = new SmtpClient();
             smtpClient.Port = 25;
-            smtpClient.EnableSsl = false;
+            smtpClient.EnableSsl = true;
             smtpClient.UseDefaultCredentials = false;
             smtpClient.Credentials = loginInfo;
             smtpClient.Send(msg);
