@@ -68,7 +68,7 @@ public partial class contactus : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            ErrMsg.Text = ex.Message.ToString();
+            ErrMsg.Text = ex.Message;
         }
     }
 }

@@ -53,7 +53,7 @@ public partial class trial : System.Web.UI.Page
         catch (Exception ex)
         {
             // Any failure, SMTP errors included, is shown in place of the success text.
-            ErrMsg.Text = ex.Message.ToString();
+            ErrMsg.Text = ex.Message;
         }
     }
     protected void btnSear_Click(object sender, ImageClickEventArgs e)
