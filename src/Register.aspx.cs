@@ -66,21 +66,21 @@ public partial class Register : System.Web.UI.Page
             UserMail.To.Add(new MailAddress("career@recruit-site.example"));
             UserMail.Subject = "Careers";
 
-            string a = "<table width='100%' cellpadding='5' cellspacing='0' border='1'><tr><td colspan='2' bgcolor='deep plush'>Career Details.</td></tr>";
+            string header = "<table width='100%' cellpadding='5' cellspacing='0' border='1'><tr><td colspan='2' bgcolor='deep plush'>Career Details.</td></tr>";
             // Every user value is HTML-encoded because the body is sent with IsBodyHtml set;
             // unencoded text could inject markup into the recruiter's mail.
-            string p = "<tr><td>Name :</td><td> " + HttpUtility.HtmlEncode(txtFname.Text) + " " + HttpUtility.HtmlEncode(txtMidname.Text) + " " + HttpUtility.HtmlEncode(txtLname.Text) + "</td></tr>";
-            string d = "<tr><td>Birth Date :</td><td> " + HttpUtility.HtmlEncode(cboDate.Value) + " / " + HttpUtility.HtmlEncode(cboMonth.Value) + " / " + HttpUtility.HtmlEncode(cboYear.Value) + "</td></tr>";
-            string q = "<tr><td>Qualification :</td><td>" + HttpUtility.HtmlEncode(txtQualification.Text) + "   " + HttpUtility.HtmlEncode(txtQual.Text) + "</td></tr>";
-            string co = "<tr><td>Contact :</td><td>" + HttpUtility.HtmlEncode(txtContact.Text) + "</td></tr>";
-            string em = "<tr><td>Email :</td><td>" + HttpUtility.HtmlEncode(txtEmail.Text) + "</td></tr>";
-            string ps = "<tr><td>Job Title :</td><td>" + HttpUtility.HtmlEncode(txtPosition.Text) + "</td></tr>";
-            string exp = "<tr><td>Experience :</td><td>" + HttpUtility.HtmlEncode(txtexp.Value) + " Years & " + HttpUtility.HtmlEncode(txtmonth.Value) + " Months</td></tr>";
-            string skil = "<tr><td>Skills :</td><td>" + HttpUtility.HtmlEncode(txtSkill.Text) + "</td></tr>";
+            string name = "<tr><td>Name :</td><td> " + HttpUtility.HtmlEncode(txtFname.Text) + " " + HttpUtility.HtmlEncode(txtMidname.Text) + " " + HttpUtility.HtmlEncode(txtLname.Text) + "</td></tr>";
+            string birthDate = "<tr><td>Birth Date :</td><td> " + HttpUtility.HtmlEncode(cboDate.Value) + " / " + HttpUtility.HtmlEncode(cboMonth.Value) + " / " + HttpUtility.HtmlEncode(cboYear.Value) + "</td></tr>";
+            string qualification = "<tr><td>Qualification :</td><td>" + HttpUtility.HtmlEncode(txtQualification.Text) + "   " + HttpUtility.HtmlEncode(txtQual.Text) + "</td></tr>";
+            string contact = "<tr><td>Contact :</td><td>" + HttpUtility.HtmlEncode(txtContact.Text) + "</td></tr>";
+            string email = "<tr><td>Email :</td><td>" + HttpUtility.HtmlEncode(txtEmail.Text) + "</td></tr>";
+            string position = "<tr><td>Job Title :</td><td>" + HttpUtility.HtmlEncode(txtPosition.Text) + "</td></tr>";
+            string experience = "<tr><td>Experience :</td><td>" + HttpUtility.HtmlEncode(txtexp.Value) + " Years & " + HttpUtility.HtmlEncode(txtmonth.Value) + " Months</td></tr>";
+            string skills = "<tr><td>Skills :</td><td>" + HttpUtility.HtmlEncode(txtSkill.Text) + "</td></tr>";
             // This fragment closes the table, so it must stay last in the concatenation below.
-            string cnt = "<tr><td colspan='2'>" + HttpUtility.HtmlEncode(txtLetter.Text) + "</td></tr></table>";
+            string letter = "<tr><td colspan='2'>" + HttpUtility.HtmlEncode(txtLetter.Text) + "</td></tr></table>";
 
-            UserMail.Body = a + p + d + q + co + em + ps + exp + skil + cnt;
+            UserMail.Body = header + name + birthDate + qualification + contact + email + position + experience + skills + letter;
 
             if (txtUpload.HasFile)
             {
